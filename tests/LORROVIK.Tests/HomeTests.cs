@@ -1,5 +1,7 @@
 using LORROVIK.Properties;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using System.Windows.Forms;
 using Xunit;
 
@@ -33,6 +35,21 @@ namespace LORROVIK.Tests
             Esperar(() => Texto("lblPesoLiquidoValor") == "3");
             Assert.Equal(" Pcs", Texto("lblUnidadeMedida"));
             Assert.Equal("3 Pcs", TextoNotificacao());
+        }
+
+        [Fact]
+        public void IndicadorMudoMostraPerdaDeComunicacao()
+        {
+            var mudo = new TcpListener(IPAddress.Loopback, 0);
+            mudo.Start();
+            Settings.Default.tcpIpAddress = "127.0.0.1";
+            Settings.Default.tcpPort = ((IPEndPoint)mudo.LocalEndpoint).Port;
+            Settings.Default.tryToOpen = 2;
+            // Not shown: each poll of the timer would hold the messages for the whole timeout.
+            janela = new LORROVIKForm();
+
+            Assert.Equal("Status: Perda de Comunicação", Texto("lblStatusValor"));
+            mudo.Stop();
         }
 
         [Fact]

@@ -20,6 +20,13 @@ namespace LORROVIK.Tests
             Assert.IsType<ConfigControl>(Mostrado());
             Clicar("btnInicio");
             Assert.IsType<HomeControl>(Mostrado());
+
+            Clicar("btnConexao");
+            var conexao = (ConexaoControl)Mostrado();
+            conexao.loading = true;
+            Clicar("btnInicio");
+            Assert.Same(conexao, Mostrado());
+            conexao.loading = false;
         }
     }
 }
