@@ -13,6 +13,19 @@ namespace LORROVIK.Properties
             get { return defaultInstance; }
         }
 
+        public Settings()
+        {
+            // Mono writes a setting that still holds its default value as an empty one, so each
+            // setting is given its value before a save.
+            SettingsSaving += (sender, e) =>
+            {
+                foreach (global::System.Configuration.SettingsProperty propriedade in Properties)
+                {
+                    this[propriedade.Name] = this[propriedade.Name];
+                }
+            };
+        }
+
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         public string pathSaida

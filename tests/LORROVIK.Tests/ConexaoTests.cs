@@ -30,6 +30,9 @@ namespace LORROVIK.Tests
             Clicar("btnInicio");
             Esperar(() => Texto("lblPesoLiquidoValor") == "12.345");
             Assert.Equal("Conexão TCP", Texto("lblConexao"));
+            Settings.Default.Reload();
+            Assert.StartsWith("liquido", Settings.Default.modeloProtocolo);
+            Assert.True(Settings.Default.separarCasasDecimais);
             Assert.Equal("127.0.0.1", Settings.Default.tcpIpAddress);
             Assert.Equal(porta, Settings.Default.tcpPort);
 

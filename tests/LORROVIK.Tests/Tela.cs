@@ -30,8 +30,24 @@ namespace LORROVIK.Tests
             simulador = new Indicador(consoleSimulador);
             Directory.CreateDirectory(pasta);
             Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
-            Settings.Default.Reset();
+            Padrao();
             Indicador_lib.close();
+        }
+
+        /// <summary>
+        /// Starts from no saved settings, as the program does when first run.
+        /// </summary>
+        private static void Padrao()
+        {
+            string raiz = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
+            foreach (string empresa in Directory.Exists(raiz) ? Directory.GetDirectories(raiz) : new string[0])
+            {
+                foreach (string salvas in Directory.GetDirectories(empresa, "LORROVIK.Tests*"))
+                {
+                    Directory.Delete(salvas, true);
+                }
+            }
+            Settings.Default.Reload();
         }
 
         public void Dispose()
@@ -46,7 +62,7 @@ namespace LORROVIK.Tests
                 }
                 janela.Dispose();
             }
-            Settings.Default.Reset();
+            Padrao();
             Directory.Delete(pasta, true);
         }
 
