@@ -34,7 +34,14 @@ namespace IndicadorSimulado
             string linha;
             while ((linha = Console.ReadLine()) != null)
             {
-                indicador.Operar(linha);
+                try
+                {
+                    indicador.Operar(linha);
+                }
+                catch (FormatException)
+                {
+                    Console.WriteLine("Linha inválida: " + linha);
+                }
             }
         }
 
