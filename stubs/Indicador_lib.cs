@@ -20,6 +20,7 @@ namespace LORROVIK
         /// </summary>
         private static readonly object trava = new object();
         private static Stream canal;
+        private static Stream saida;
         private static IDisposable conexao;
         private static int tipo;
 
@@ -39,8 +40,9 @@ namespace LORROVIK
                     {
                         return (int)INDICADOR_RESPONSE.RESPONSE_ERRO_COMUN_OPEN;
                     }
-                    var arquivo = new FileStream(porta, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
-                    return Abrir(arquivo, arquivo, 1);
+                    // One stream each way: Mono writes the bytes left in a stream's read buffer back out.
+                    var leitura = new FileStream(porta, FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1);
+                    return Abrir(leitura, leitura, 1, new FileStream(porta, FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1));
                 }
                 var serial = new SerialPort(porta, baud, (Parity)paridade, dataBits, (StopBits)stopBits) { ReadTimeout = 1000 };
                 serial.Open();
@@ -66,13 +68,14 @@ namespace LORROVIK
             }
         }
 
-        private static int Abrir(IDisposable novaConexao, Stream novoCanal, int novoTipo)
+        private static int Abrir(IDisposable novaConexao, Stream novoCanal, int novoTipo, Stream novaSaida = null)
         {
             lock (trava)
             {
                 close();
                 conexao = novaConexao;
                 canal = novoCanal;
+                saida = novaSaida ?? novoCanal;
                 tipo = novoTipo;
                 return (int)INDICADOR_RESPONSE.RESPONSE_OK;
             }
@@ -95,6 +98,7 @@ namespace LORROVIK
                     return (int)INDICADOR_RESPONSE.RESPONSE_ERRO_COMUN_CLOSED;
                 }
                 conexao.Dispose();
+                saida.Dispose();
                 conexao = null;
                 canal = null;
                 tipo = 0;
@@ -116,8 +120,8 @@ namespace LORROVIK
                 try
                 {
                     byte[] bytes = Encoding.ASCII.GetBytes(pedido + "\n");
-                    canal.Write(bytes, 0, bytes.Length);
-                    canal.Flush();
+                    saida.Write(bytes, 0, bytes.Length);
+                    saida.Flush();
                     var resposta = new StringBuilder();
                     int b;
                     while ((b = canal.ReadByte()) != -1 && b != '\n')

@@ -73,6 +73,14 @@ namespace LORROVIK.Tests
                 Esperar(() => Texto("lblPesoLiquidoValor") == "7.500");
                 Assert.Equal("Conexão Serial", Texto("lblConexao"));
                 Assert.Equal(PortaSerial, Settings.Default.serialPorta);
+
+                // The link stays in step over several polls, as a user keeps it open.
+                simulador.Operar("2.25");
+                Esperar(() => Texto("lblPesoLiquidoValor") == "2.250");
+                simulador.Operar("3");
+                Esperar(() => Texto("lblPesoLiquidoValor") == "3.000");
+                Clicar("btnTarar");
+                Esperar(() => simulador.tara == 3000);
             }
             finally
             {
