@@ -231,6 +231,7 @@ namespace LORROVIK.controls
             this.flowLayoutPanel2.Name = "flowLayoutPanel2";
             this.flowLayoutPanel2.Size = new System.Drawing.Size(636, 300);
             this.flowLayoutPanel2.TabIndex = 5;
+            this.flowLayoutPanel2.WrapContents = false;
             // 
             // label35
             // 

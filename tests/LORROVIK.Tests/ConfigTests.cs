@@ -24,6 +24,7 @@ namespace LORROVIK.Tests
             string saida = Path.Combine(pasta, "saida.txt");
             AbrirJanela();
             Clicar("btnConfig");
+            Assert.InRange(Achar<GroupBox>("groupBoxEntradaSaida").Left, 0, Achar<Panel>("panel7").Width - 1);
             var textoEntrada = Achar<TextBox>("textBoxArquivoEntrada");
             var textoSaida = Achar<TextBox>("textBoxArquivoSaida");
             var modelo = Achar<TextBox>("textBoxModelo");
