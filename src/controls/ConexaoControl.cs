@@ -62,6 +62,11 @@ namespace LORROVIK.controls
                 if (comboBoxConexao.SelectedIndex == 0)
                 {
                     // Porta serial válida
+                    if (comboBoxPorta.Text == "")
+                    {
+                        errorProvider.SetError(comboBoxPorta, "Deve ser escolhido um valor.");
+                        errorProvider.SetIconPadding(comboBoxPorta, -20);
+                    }
                     valida &= comboBoxPorta.Text != "";
                     // Baud Rate
                     valida &= ValidaComboBox(comboBoxBaud);
@@ -114,19 +119,25 @@ namespace LORROVIK.controls
         //* Modos de Acção *
         //******************
 
-        private int OpenConexao(int tipoConexao)
+        private async Task<int> OpenConexao(int tipoConexao)
         {
             int retorno = 0;
 
+            // The fields are read here, on the window's thread; only the library call runs on
+            // another thread.
             if (tipoConexao == 1)
             {
                 // Baud, data bits and stop bits are passed as the numbers shown in the lists.
                 // Parity is passed as its list position: None 0, Odd 1, Even 2.
-                retorno = Indicador_lib.openSerial(comboBoxPorta.Text, int.Parse(comboBoxBaud.Text), int.Parse(comboBoxDataBits.Text), int.Parse(comboBoxStopBits.Text), comboBoxParidade.SelectedIndex);
+                string porta = comboBoxPorta.Text;
+                int baud = int.Parse(comboBoxBaud.Text), dataBits = int.Parse(comboBoxDataBits.Text), stopBits = int.Parse(comboBoxStopBits.Text), paridade = comboBoxParidade.SelectedIndex;
+                retorno = await Task.Run(() => Indicador_lib.openSerial(porta, baud, dataBits, stopBits, paridade));
             }
             else if (tipoConexao == 2)
             {
-                retorno = Indicador_lib.openTcp(textBoxIp.Text, (int)numPorta.Value);
+                string ip = textBoxIp.Text;
+                int porta = (int)numPorta.Value;
+                retorno = await Task.Run(() => Indicador_lib.openTcp(ip, porta));
             }
 
             return retorno;
@@ -317,7 +328,7 @@ namespace LORROVIK.controls
                 if (ValidaCampos())
                 {
                     // a conexão corre noutra thread para nao bloquear a janela
-                    retorno = await Task.Run(() => OpenConexao(comboBoxConexao.SelectedIndex + 1));
+                    retorno = await OpenConexao(comboBoxConexao.SelectedIndex + 1);
                 }
             }
             else if (btn.Name.EndsWith("Close"))

@@ -184,7 +184,10 @@ namespace LORROVIK.controls
             sf.Alignment = StringAlignment.Center;
             sf.LineAlignment = StringAlignment.Center;
             g.DrawString(tabPage.Text, f, textBrush,
-                        tabBounds, new StringFormat(sf));
+                        tabBounds, sf);
+            textBrush.Dispose();
+            f.Dispose();
+            sf.Dispose();
         }
 
         private void textBoxModelo_TextChanged(object sender, EventArgs e)

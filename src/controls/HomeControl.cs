@@ -167,11 +167,11 @@ namespace LORROVIK.controls
                     if (!LORROVIK.Properties.Settings.Default.separarCasasDecimais)
                     {
                         // Without a separator the weight becomes an integer in the smallest step.
-                        // For example 12.345 with precision 3 gives 12345. The cast truncates
-                        // toward zero.
-                        liquido = ((int)(dados.pesoLiquido * Math.Pow(10, dados.precisaoDecimalPeso))).ToString();
-                        bruto = ((int)(dados.pesoBruto * Math.Pow(10, dados.precisaoDecimalPeso))).ToString();
-                        tara = ((int)(dados.tara * Math.Pow(10, dados.precisaoDecimalPeso))).ToString();
+                        // For example 12.345 with precision 3 gives 12345. The product is rounded
+                        // to the nearest step, so 1.005 gives 1005 as shown, not 1004.
+                        liquido = ((int)Math.Round(dados.pesoLiquido * Math.Pow(10, dados.precisaoDecimalPeso))).ToString();
+                        bruto = ((int)Math.Round(dados.pesoBruto * Math.Pow(10, dados.precisaoDecimalPeso))).ToString();
+                        tara = ((int)Math.Round(dados.tara * Math.Pow(10, dados.precisaoDecimalPeso))).ToString();
                     }
                     else
                     {
@@ -337,11 +337,14 @@ namespace LORROVIK.controls
             FormTara taraDialog = new FormTara();
             if (taraDialog.ShowDialog() == DialogResult.OK)
             {
+                // The value is read on the window's thread; only the device call runs on another.
+                int tara = taraDialog.getTaraValue();
                 await Task.Run(() =>
                 {
-                    return func.Invoke(taraDialog.getTaraValue()) > 0;
+                    return func.Invoke(tara) > 0;
                 });
             }
+            taraDialog.Dispose();
             btn.Enabled = true;
             btn.UseWaitCursor = false;
         }

@@ -88,16 +88,16 @@ namespace LORROVIK.Tests
             Settings.Default.pathSaida = saida;
             Settings.Default.modeloProtocolo = "liquido|bruto|tara|statusBalanca|unidadeMedida";
             AbrirConectado();
-            simulador.Operar("12.5");
+            simulador.Operar("3.005");
             simulador.tara = 2000;
 
-            Esperar(() => Ler(saida) == "10.500|12.500|2.000|0|2");
+            Esperar(() => Ler(saida) == "1.005|3.005|2.000|0|2");
             Settings.Default.separarCasasDecimais = false;
-            Esperar(() => Ler(saida) == "10500|12500|2000|0|2");
+            Esperar(() => Ler(saida) == "1005|3005|2000|0|2");
             Settings.Default.tamanhoEstatico = true;
-            Esperar(() => Ler(saida) == " 10500| 12500|  2000|0|2");
+            Esperar(() => Ler(saida) == "  1005|  3005|  2000|0|2");
             Settings.Default.separarCasasDecimais = true;
-            Esperar(() => Ler(saida) == " 10.500| 12.500|  2.000|0|2");
+            Esperar(() => Ler(saida) == "  1.005|  3.005|  2.000|0|2");
         }
 
         [Fact]
