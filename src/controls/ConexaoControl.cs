@@ -62,12 +62,7 @@ namespace LORROVIK.controls
                 if (comboBoxConexao.SelectedIndex == 0)
                 {
                     // Porta serial válida
-                    if (comboBoxPorta.Text == "")
-                    {
-                        errorProvider.SetError(comboBoxPorta, "Deve ser escolhido um valor.");
-                        errorProvider.SetIconPadding(comboBoxPorta, -20);
-                    }
-                    valida &= comboBoxPorta.Text != "";
+                    valida &= ValidaComboBox(comboBoxPorta);
                     // Baud Rate
                     valida &= ValidaComboBox(comboBoxBaud);
                     // Data Bits
